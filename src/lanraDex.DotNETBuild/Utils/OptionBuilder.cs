@@ -1,0 +1,10 @@
+namespace lanraDex.DotNETBuild.Utils
+{
+	public enum LogLevel
+	{
+		Error,
+		Warning,
+		Info,
+		Debug,
+	}
+}

@@ -1,0 +1,14 @@
+namespace lanraDex.GitCommand
+{
+    public enum DiffType
+    {
+        Added,
+        Copied,
+        Deleted,
+        Modified,
+        Renamed,
+        Changed,
+        Unmerged,
+        Unknown,
+    }
+}
